@@ -1,0 +1,33 @@
+namespace SIVPPWebServiceDataLibrary {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=true)]
+    public partial class SIVPPConsultarGrupoGerencialResposta {
+
+        private SIVPPConsultarGrupoGerencialRespostaDados dadosField;
+
+        private ProcessamentoRetorno retornoField;
+
+        public SIVPPConsultarGrupoGerencialRespostaDados Dados {
+            get {
+                return this.dadosField;
+            }
+            set {
+                this.dadosField = value;
+            }
+        }
+
+        public ProcessamentoRetorno Retorno {
+            get {
+                return this.retornoField;
+            }
+            set {
+                this.retornoField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace SIVPPWebServiceDataLibrary {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=true)]
+    public partial class SIVPPConsultarTipoTelefoneRespostaDados {
+
+        private DadosTipoTelefone[] tipoTelefoneListField;
+
+        public DadosTipoTelefone[] TipoTelefoneList {
+            get {
+                return this.tipoTelefoneListField;
+            }
+            set {
+                this.tipoTelefoneListField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace SIVPPWebServiceDataLibrary {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=true)]
+    public partial class SIVPPConsultarUsuarioRespostaDados {
+
+        private DadosUsuario[] usuarioListField;
+
+        public DadosUsuario[] UsuarioList {
+            get {
+                return this.usuarioListField;
+            }
+            set {
+                this.usuarioListField = value;
+            }
+        }
+    }
+}

@@ -7,6 +7,23 @@ namespace SIVPPWebServiceCliente.SIVPPWebService {
     [DebuggerStepThrough()]
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SIVPPConsultarUsuarioRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SIVPPConsultarUsuario", Namespace="http://www.melvevik.com.br/sivppwebservice/", Order=0)]
+        public SIVPPConsultarUsuarioRequestBody Body;
+        
+        public SIVPPConsultarUsuarioRequest() {
+        }
+        
+        public SIVPPConsultarUsuarioRequest(SIVPPConsultarUsuarioRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [DebuggerStepThrough()]
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
     [DataContractAttribute(Namespace="http://www.melvevik.com.br/sivppwebservice/")]
     public class SIVPPConsultarUsuarioRequestBody {
         
@@ -22,6 +39,40 @@ namespace SIVPPWebServiceCliente.SIVPPWebService {
         public SIVPPConsultarUsuarioRequestBody(string cabecalhoXml, string xmlDadosSolicitacao) {
             this.cabecalhoXml = cabecalhoXml;
             this.xmlDadosSolicitacao = xmlDadosSolicitacao;
+        }
+    }
+    
+    [DebuggerStepThrough()]
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SIVPPConsultarUsuarioResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SIVPPConsultarUsuarioResponse", Namespace="http://www.melvevik.com.br/sivppwebservice/", Order=0)]
+        public SIVPPConsultarUsuarioResponseBody Body;
+        
+        public SIVPPConsultarUsuarioResponse() {
+        }
+        
+        public SIVPPConsultarUsuarioResponse(SIVPPConsultarUsuarioResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [DebuggerStepThrough()]
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [DataContractAttribute(Namespace="http://www.melvevik.com.br/sivppwebservice/")]
+    public class SIVPPConsultarUsuarioResponseBody {
+        
+        [DataMember(EmitDefaultValue=false, Order=0)]
+        public string SIVPPConsultarUsuarioResult;
+        
+        public SIVPPConsultarUsuarioResponseBody() {
+        }
+        
+        public SIVPPConsultarUsuarioResponseBody(string SIVPPConsultarUsuarioResult) {
+            this.SIVPPConsultarUsuarioResult = SIVPPConsultarUsuarioResult;
         }
     }
 }

@@ -236,6 +236,12 @@ namespace SIVPPWebServiceCliente.Tests {
 
         [Fact]
         public void VerificarDisponibilidade() {
+            // A browser opening the service's address gets no SOAP answer, and the service stays up.
+            try {
+                new WebClient().DownloadString(this.cliente.Endpoint.Address.Uri);
+            }
+            catch (WebException) {
+            }
             this.cliente.SIVPPVerificarDisponibilidade();
             Assert.Equal(CommunicationState.Opened, this.cliente.State);
         }

@@ -41,7 +41,14 @@ namespace SIVPPWebServiceStub {
             Thread atendimento = new Thread(() => {
                 try {
                     while (true) {
-                        this.Atender(this.ouvinte.GetContext());
+                        HttpListenerContext contexto = this.ouvinte.GetContext();
+                        try {
+                            this.Atender(contexto);
+                        }
+                        catch (Exception) {
+                            // A request that is no SOAP call, or a client gone before the answer, ends that request only.
+                            contexto.Response.Abort();
+                        }
                     }
                 }
                 catch (HttpListenerException) {
